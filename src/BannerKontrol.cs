@@ -55,5 +55,11 @@ public static bool reklamdurum = true;
 
                }
 
+               // Frees the native banner when the object or its scene goes away.
+               void OnDestroy()
+               {
+                               reklamObjesi.Destroy();
+               }
+
 
 }

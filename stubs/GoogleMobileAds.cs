@@ -47,5 +47,10 @@ namespace GoogleMobileAds.Api
 		{
 			Console.WriteLine(adUnitId + ": hidden");
 		}
+
+		public void Destroy()
+		{
+			Console.WriteLine(adUnitId + ": destroyed");
+		}
 	}
 }

@@ -41,4 +41,11 @@ public class BannerKontrolTests
 		Assert.Equal(before, output.ToString());
 		Assert.True(BannerKontrol.reklamdurum);
 	}
+
+	[Fact]
+	public void DestroyingTheComponentDestroysTheBanner()
+	{
+		typeof(BannerKontrol).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(banner, null);
+		Assert.EndsWith("shown\nYOUR_AD_UNIT_ID: destroyed\n", output.ToString());
+	}
 }
